@@ -38,7 +38,7 @@ namespace CoreLibrary.Model.Synchronization
             else _callback(_state);
             // The completion event is raised on a new thread, so handlers run after the callback
             // and concurrently with the caller; an exception in the callback skips it.
-            new Thread(() => _eventRaised?.Invoke(this, EventArgs.Empty)).Start();
+            new Thread(() => _eventRaised?.Invoke(this, System.EventArgs.Empty)).Start();
         }
     }
 
