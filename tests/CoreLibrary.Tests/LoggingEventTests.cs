@@ -18,6 +18,20 @@ namespace CoreLibrary.Tests
         }
 
         [Fact]
+        public void WithNoLoggerNameToStringStartsWithA24HourStamp()
+        {
+            var loggingEvent = new LoggingEvent
+            {
+                LoggerName = string.Empty,
+                Level = Level.Info,
+                RenderedMessage = "message",
+                SendDate = new DateTime(2020, 1, 3, 14, 5, 9)
+            };
+
+            Assert.Equal("20200103-140509 => Info:message", loggingEvent.ToString());
+        }
+
+        [Fact]
         public void WithNoLoggerNameTheNamedThreadsNameIsTaken()
         {
             LoggingEvent loggingEvent = null;

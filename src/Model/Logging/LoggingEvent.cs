@@ -71,11 +71,11 @@ namespace CoreLibrary.Model.Logging
         public override string ToString()
         {
             // With a logger name the date uses the current culture's default format; without one
-            // it uses "yyyyMMdd-hhmmss", a 12-hour clock with no AM/PM, so 14:05:09 on 3 Jan 2020
-            // gives "20200103-020509".
+            // it uses "yyyyMMdd-HHmmss", a 24-hour clock, so 14:05:09 on 3 Jan 2020 gives
+            // "20200103-140509".
             var result = $"{(!string.IsNullOrEmpty(LoggerName) ? LoggerName + " - " +
                                                                  SendDate :
-                                                                 SendDate.ToString("yyyyMMdd-hhmmss"))} => {Level}:{RenderedMessage}";
+                                                                 SendDate.ToString("yyyyMMdd-HHmmss"))} => {Level}:{RenderedMessage}";
             // The exception's ToString is appended, so stack traces end up on the same logical
             // line.
             if (Exception != null) result += $" - Exception : {Exception}";
