@@ -14,7 +14,7 @@ namespace CoreLibrary.Interfaces.Logging
         /// <summary>
         /// True when the logger is the process-wide one rather than bound to a thread.
         /// </summary>
-        bool IsGlobat { get; set; }
+        bool IsGlobal { get; set; }
 
         void Debug(string error);
 
