@@ -78,7 +78,7 @@ namespace CoreLibrary.Interfaces.Arguments
         /// <summary>
         /// Merges another configuration into this one; clearConfig drops current values first.
         /// </summary>
-        void AddConfiguration(IConfigurationBase configurationBaseBase, bool clearConfig);
+        void AddConfiguration(IConfigurationBase configurationBase, bool clearConfig);
 
         /// <summary>
         /// The nullable results give null when a key is absent or cannot be parsed, which is
