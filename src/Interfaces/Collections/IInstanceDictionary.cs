@@ -34,7 +34,7 @@ namespace CoreLibrary.Interfaces.Collections
         /// <summary>
         /// A separate declaration from IDictionary.ContainsKey with the same signature.
         /// </summary>
-        bool ContainsKey(TKey ket);
+        bool ContainsKey(TKey key);
 
         new bool Remove(TKey key);
     }
